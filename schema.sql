@@ -1,0 +1,2 @@
+CREATE TABLE PageContent (FormId int, LanguageId int, ContentText text);
+CREATE TABLE WebBanners (FormId int, LanguageId int, BannerImage text);
