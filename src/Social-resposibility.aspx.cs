@@ -39,7 +39,7 @@ public class UI_Pages_Social_resposibility : BasePage
     private void FillBanner()
     {
 
-        Repeater Repeateri = (Repeater)Master.FindControl("rpthomeBanner");
+        Repeater rptBanner = (Repeater)Master.FindControl("rpthomeBanner");
         HtmlGenericControl divslick = (HtmlGenericControl)Master.FindControl("demo");        
         DataTable dt = ObjComm.GetWebBanners(FormId, 0);
         if (dt.Rows.Count == 1)
@@ -47,19 +47,19 @@ public class UI_Pages_Social_resposibility : BasePage
             // Clearing the ID drops the "demo" id from the rendered markup, so the single banner
             // is not picked up as a slider and shows as a static image.
             divslick.ID = null;
-            Repeateri.DataSource = dt;
-            Repeateri.DataBind();
-            foreach (RepeaterItem repeater in Repeateri.Items)
+            rptBanner.DataSource = dt;
+            rptBanner.DataBind();
+            foreach (RepeaterItem item in rptBanner.Items)
             {
-                System.Web.UI.WebControls.Image imgbanner = (System.Web.UI.WebControls.Image)repeater.FindControl("Imgbanner");
+                System.Web.UI.WebControls.Image imgbanner = (System.Web.UI.WebControls.Image)item.FindControl("Imgbanner");
                 imgbanner.Attributes["Class"] = "newSlideimg";
             }
         }
         else
         {
             // Fetches the banners a second time rather than reusing dt.
-            Repeateri.DataSource = ObjComm.GetWebBanners(FormId, 0);
-            Repeateri.DataBind();
+            rptBanner.DataSource = ObjComm.GetWebBanners(FormId, 0);
+            rptBanner.DataBind();
         }
 
     }
